@@ -26,7 +26,7 @@ class ExampleGame : IAdmobListener, IGameListener {
 
     [MonoPInvokeCallback(typeof(AdmobCallback))]
     public static void OnAdmobEvent(string adtype, string eventName, string paramString) {
-        ((IAdmobListener)Instance).onAdmobEvent(adtype, eventName, paramString);
+        Instance.onAdmobEvent(adtype, eventName, paramString);
     }
 
     public void onAdmobEvent(string adtype, string eventName, string paramString) {

@@ -14,7 +14,7 @@ public class ListenerTests {
 
         [MonoPInvokeCallback(typeof(AdmobCallback))]
         static void OnAdmobEvent(string adtype, string eventName, string paramString) {
-            ((IAdmobListener)Instance).onAdmobEvent(adtype, eventName, paramString);
+            Instance.onAdmobEvent(adtype, eventName, paramString);
         }
 
         public void onAdmobEvent(string adtype, string eventName, string paramString) {
@@ -33,7 +33,7 @@ public class ListenerTests {
             .Single(m => m.IsDefined(typeof(MonoPInvokeCallbackAttribute)));
 
         callback.CreateDelegate<AdmobCallback>()("banner", "onAdLoaded", "");
-        ((IGameListener)Game.Instance).onGameEvent(-3, "onSignIn", "player1");
+        Game.Instance.onGameEvent(-3, "onSignIn", "player1");
 
         Assert.Equal(new[] { "admob|banner|onAdLoaded|", "game|-3|onSignIn|player1" }, Game.Instance.Events);
     }
